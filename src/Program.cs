@@ -1,0 +1,14 @@
+namespace IPv6AddressConverter {
+    using System;
+    using System.Windows.Forms;
+    
+    static class Program {
+        [STAThread]
+        static void Main()
+        {
+            Application.EnableVisualStyles ();
+            Application.SetCompatibleTextRenderingDefault (false);
+            Application.Run(new FormIPv6AddressConverter());
+        }
+    }
+}
