@@ -28,7 +28,7 @@ namespace IPv6 {
             if (bit > 7) {
                 return 0;
             }
-            return (byte) ((byte) (b << bit) >> 7);
+            return (byte) (b << bit) >> 7;
         }
 
         public static int ByteIndex (int   Num) {
